@@ -4,9 +4,9 @@ using System.Xml.Xsl;
 using System.Xml.XPath;
 using System.Collections;
 using System.Web;
-using Ramco.VW.RT.Web.Core;
-using Ramco.VW.RT.Web.Controls;
-using Plf.Ramco.WebCallout.Interface;
+using Norvano.VW.RT.Web.Core;
+using Norvano.VW.RT.Web.Controls;
+using Plf.Norvano.WebCallout.Interface;
 namespace comvwinvprcom_
 {
 /// <summary>

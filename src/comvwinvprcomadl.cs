@@ -1,9 +1,9 @@
 using System;
 using System.Collections;
 using System.Xml;
-using IIL = Plf.Ramco.WebCallout.Interface;
-using VWC = Ramco.VW.RT.Web.Controls;
-using VWCore = Ramco.VW.RT.Web.Core;
+using IIL = Plf.Norvano.WebCallout.Interface;
+using VWC = Norvano.VW.RT.Web.Controls;
+using VWCore = Norvano.VW.RT.Web.Core;
 
 namespace comvwinvprcom_
 {

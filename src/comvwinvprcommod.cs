@@ -2,11 +2,9 @@ using System;
 using System.Collections;
 using System.Xml;
 using System.Web;
-using Ramco.VW.RT.Web.Controls;
-using Ramco.VW.RT.Web.Core;
-using Ramco.VW.RT.Web.BRTypes;
-using Ramco.VW.RT.Web.Languageinfo;
-using noNamespace = Ramco.VW.RT.Web.Core;
+using Norvano.VW.RT.Web.Controls;
+using Norvano.VW.RT.Web.Core;
+using noNamespace = Norvano.VW.RT.Web.Core;
 
 namespace comvwinvprcom_ {
 
@@ -20,9 +18,9 @@ namespace comvwinvprcom_ {
     /// carries the same message and keeps the original as the inner exception. The PerformTask
     /// hooks instead return false, and the Constructor hooks do not record anything.
     /// </summary>
-    public class comvwinvprcommod : IILBO, IContext, Plf.Ramco.WebCallout.Interface.IIlboCallOut
+    public class comvwinvprcommod : IILBO, IContext, Plf.Norvano.WebCallout.Interface.IIlboCallOut
     {
-        public Ramco.VW.RT.Web.Controls.IControl GetControl(String sControlID)
+        public Norvano.VW.RT.Web.Controls.IControl GetControl(String sControlID)
         {
             try
             {
@@ -90,7 +88,7 @@ namespace comvwinvprcom_ {
             }
         }
 
-        public Ramco.VW.RT.Web.Controls.IGlobalVariable GetVariable(String sVariable)
+        public Norvano.VW.RT.Web.Controls.IGlobalVariable GetVariable(String sVariable)
         {
             try
             {

@@ -2,9 +2,9 @@ using System;
 using System.Xml;
 using System.Collections;
 using System.Web;
-using Ramco.VW.RT.Web.Core;
-using Ramco.VW.RT.Web.Controls;
-using Plf.Ramco.WebCallout.Interface;
+using Norvano.VW.RT.Web.Core;
+using Norvano.VW.RT.Web.Controls;
+using Plf.Norvano.WebCallout.Interface;
 
 namespace comvwinvprcom_
 {
