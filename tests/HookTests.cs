@@ -33,7 +33,7 @@ namespace comvwinvprcom_.Tests
 		[Theory, MemberData(nameof(Classes))]
 		public void OpensAScreen(string name)
 		{
-			IIlboCallOut hook = Create(name) as IIlboCallOut;
+			IIlboCallOut hook = (IIlboCallOut)Create(name);
 			Hashtable items = new Hashtable();
 			ISessionManager sessionManager = manager;
 			IContext context = (IContext)hook;
