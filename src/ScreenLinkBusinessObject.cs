@@ -924,9 +924,7 @@ public class ScreenLinkBusinessObject : IILBO, IContext, IIlboCallOut
         }
         catch (Exception e)
         {
-            // This callout of PreProcess2 logs under the PreProcess1 label and code ILBO0011, not
-            // ILBO0012. Messages recorded from here will read as PreProcess1.
-            FillMessageObject("comvwprtcdcomadl : PreProcess1()", "ILBO0011", e.Message);
+            FillMessageObject("comvwprtcdcomadl : PreProcess2()", "ILBO0012", e.Message);
             throw new Exception(e.Message, e);
         }
         finally
@@ -986,9 +984,7 @@ public class ScreenLinkBusinessObject : IILBO, IContext, IIlboCallOut
         }
         catch (Exception e)
         {
-            // This callout of PreProcess3 logs under the PreProcess1 label and code ILBO0011, not
-            // ILBO0013.
-            FillMessageObject("comvwprtcdcomadl : PreProcess1()", "ILBO0011", e.Message);
+            FillMessageObject("comvwprtcdcomadl : PreProcess3()", "ILBO0013", e.Message);
             throw new Exception(e.Message, e);
         }
         finally

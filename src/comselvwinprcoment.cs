@@ -857,8 +857,8 @@ namespace comvwinvprcom_
 			}
 		}
 		/// <summary>
-		/// Runs after the service call made during PreProcess2. It reports under the PreProcess1
-		/// name and code ILBO0011.
+		/// Runs after the service call made during PreProcess2. It reports under the PreProcess2
+		/// name and code ILBO0012.
 		/// </summary>
 		public bool PreProcess2_After_ExecuteService(ref Hashtable htContextItems)
 		{
@@ -868,7 +868,7 @@ namespace comvwinvprcom_
 			}
 			catch(Exception e)
 			{
-				FillMessageObject("comselvwinprcoment : PreProcess1()", "ILBO0011", e.Message);
+				FillMessageObject("comselvwinprcoment : PreProcess2()", "ILBO0012", e.Message);
 				throw new Exception(e.Message,e);
 			}
 		}
@@ -912,8 +912,8 @@ namespace comvwinvprcom_
 			}
 		}
 		/// <summary>
-		/// Runs after the service call made during PreProcess3. It reports under the PreProcess1
-		/// name and code ILBO0011.
+		/// Runs after the service call made during PreProcess3. It reports under the PreProcess3
+		/// name and code ILBO0013.
 		/// </summary>
 		public bool PreProcess3_After_ExecuteService(ref Hashtable htContextItems)
 		{
@@ -923,7 +923,7 @@ namespace comvwinvprcom_
 			}
 			catch(Exception e)
 			{
-				FillMessageObject("comselvwinprcoment : PreProcess1()", "ILBO0011", e.Message);
+				FillMessageObject("comselvwinprcoment : PreProcess3()", "ILBO0013", e.Message);
 				throw new Exception(e.Message,e);
 			}
 		}

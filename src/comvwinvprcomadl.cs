@@ -821,9 +821,7 @@ namespace comvwinvprcom_
             }
             catch (Exception ex)
             {
-                // This report uses the PreProcess1 label and code ILBO0011 although it is in
-                // PreProcess2, so a message under that code may come from either stage.
-                FillMessageObject("comvwinvprcomadl : PreProcess1()", "ILBO0011", ex.Message);
+                FillMessageObject("comvwinvprcomadl : PreProcess2()", "ILBO0012", ex.Message);
                 throw new Exception(ex.Message, ex);
 
             }
@@ -875,9 +873,7 @@ namespace comvwinvprcom_
             }
             catch (Exception ex)
             {
-                // The same PreProcess1 label and ILBO0011 code are reported from the PreProcess3
-                // stage.
-                FillMessageObject("comvwinvprcomadl : PreProcess1()", "ILBO0011", ex.Message);
+                FillMessageObject("comvwinvprcomadl : PreProcess3()", "ILBO0013", ex.Message);
                 throw new Exception(ex.Message, ex);
 
             }

@@ -849,7 +849,7 @@ namespace comvwinvprcom_ {
             }
             catch (Exception e)
             {
-                FillMessageObject("comvwinvprcommod : PreProcess1()", "ILBO0011", e.Message);
+                FillMessageObject("comvwinvprcommod : PreProcess2()", "ILBO0012", e.Message);
                 throw new Exception(e.Message, e);
             }
         }
@@ -901,7 +901,7 @@ namespace comvwinvprcom_ {
             }
             catch (Exception e)
             {
-                FillMessageObject("comvwinvprcommod : PreProcess1()", "ILBO0011", e.Message);
+                FillMessageObject("comvwinvprcommod : PreProcess3()", "ILBO0013", e.Message);
                 throw new Exception(e.Message, e);
             }
         }

@@ -892,7 +892,7 @@ namespace comvwinvprcom_
             }
             catch (Exception ex)
             {
-                this.FillMessageObject("comvwptinvprcommod : PreProcess1()", "ILBO0011", ex.Message);
+                this.FillMessageObject("comvwptinvprcommod : PreProcess2()", "ILBO0012", ex.Message);
                 throw (new Exception(ex.Message, ex));
             }
 
@@ -956,7 +956,7 @@ namespace comvwinvprcom_
             }
             catch (Exception ex)
             {
-                this.FillMessageObject("comvwptinvprcommod : PreProcess1()", "ILBO0011", ex.Message);
+                this.FillMessageObject("comvwptinvprcommod : PreProcess3()", "ILBO0013", ex.Message);
                 throw (new Exception(ex.Message, ex));
             }
 

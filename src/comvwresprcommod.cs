@@ -945,7 +945,7 @@ public class comvwresprcommod: IILBO, IContext, IIlboCallOut
         }
         catch (Exception e)
         {
-            FillMessageObject("comvwresprcommod : PreProcess1()", "ILBO0011", e.Message);
+            FillMessageObject("comvwresprcommod : PreProcess2()", "ILBO0012", e.Message);
             throw new Exception(e.Message, e);
         }
     }
@@ -1001,7 +1001,7 @@ public class comvwresprcommod: IILBO, IContext, IIlboCallOut
         }
         catch (Exception e)
         {
-            FillMessageObject("comvwresprcommod : PreProcess1()", "ILBO0011", e.Message);
+            FillMessageObject("comvwresprcommod : PreProcess3()", "ILBO0013", e.Message);
             throw new Exception(e.Message, e);
         }
     }
