@@ -39,10 +39,9 @@ public class ScreenLinkBusinessObject : IILBO, IContext, IIlboCallOut
     }
     public string GetDataItem(string sLinkID, string sDataItemName, long nInstance)
     {
-        string sDataItemValue = "";
         try
         {
-            return sDataItemValue;
+            return "";
         }
         catch (Exception e)
         {
@@ -121,10 +120,9 @@ public class ScreenLinkBusinessObject : IILBO, IContext, IIlboCallOut
     {
         // A single instance is reported, so a caller looping over instances makes one pass instead
         // of zero.
-        long lReturn = 1;
         try
         {
-            return lReturn;
+            return 1;
         }
         catch (Exception e)
         {
@@ -527,10 +525,9 @@ public class ScreenLinkBusinessObject : IILBO, IContext, IIlboCallOut
     }
     public string GetDataItem_Start(ref string sLinkID, ref string sDataItemName, ref long nInstance, ref Hashtable htContextItems)
     {
-        string sDataItemValue = "";
         try
         {
-            return sDataItemValue;
+            return "";
         }
         catch (Exception e)
         {
@@ -543,10 +540,9 @@ public class ScreenLinkBusinessObject : IILBO, IContext, IIlboCallOut
     }
     public string GetDataItem_End(ref string sLinkID, ref string sDataItemName, ref long nInstance, ref Hashtable htContextItems)
     {
-        string sDataItemValue = "";
         try
         {
-            return sDataItemValue;
+            return "";
         }
         catch (Exception e)
         {
@@ -559,10 +555,9 @@ public class ScreenLinkBusinessObject : IILBO, IContext, IIlboCallOut
     }
     public string GetDataItem_ErrHdlr(ref string sLinkID, ref string sDataItemName, ref long nInstance, ref Hashtable htContextItems, ref Exception exx)
     {
-        string sDataItemValue = "";
         try
         {
-            return sDataItemValue;
+            return "";
         }
         catch (Exception e)
         {
@@ -576,10 +571,9 @@ public class ScreenLinkBusinessObject : IILBO, IContext, IIlboCallOut
 
     public long GetDataItemInstances_Start(ref string sLinkID, ref string sDataItemName, ref Hashtable htContextItems)
     {
-        long lReturn = 1;
         try
         {
-            return lReturn;
+            return 1;
         }
         catch (Exception e)
         {
@@ -592,10 +586,9 @@ public class ScreenLinkBusinessObject : IILBO, IContext, IIlboCallOut
     }
     public long GetDataItemInstances_End(ref string sLinkID, ref string sDataItemName, ref Hashtable htContextItems)
     {
-        long lReturn = 1;
         try
         {
-            return lReturn;
+            return 1;
         }
         catch (Exception e)
         {
@@ -608,10 +601,9 @@ public class ScreenLinkBusinessObject : IILBO, IContext, IIlboCallOut
     }
     public long GetDataItemInstances_ErrHdlr(ref string sLinkID, ref string sDataItemName, ref Hashtable htContextItems, ref Exception exx)
     {
-        long lReturn = 1;
         try
         {
-            return lReturn;
+            return 1;
         }
         catch (Exception e)
         {

@@ -24,8 +24,7 @@ namespace comvwinvprcom_
         {
             try
             {
-                IControl ICtrl = null;
-                return ICtrl;
+                return null;
             }
             catch (Exception ex)
             {
@@ -43,8 +42,7 @@ namespace comvwinvprcom_
         {
             try
             {
-                string sValue = "";
-                return sValue;
+                return "";
             }
             catch (Exception ex)
             {
@@ -84,8 +82,7 @@ namespace comvwinvprcom_
         {
             try
             {
-                IGlobalVariable IGVariable = null;
-                return IGVariable;
+                return null;
             }
             catch (Exception ex)
             {
@@ -101,8 +98,7 @@ namespace comvwinvprcom_
             sTargetURL = "";
             try
             {
-                bool bServiceResult = true;
-                return bServiceResult;
+                return true;
             }
             catch (Exception ex)
             {
@@ -119,8 +115,7 @@ namespace comvwinvprcom_
             try
             {
                 // One is returned rather than zero, so a loop over instances still runs once.
-                long nInstanceCount = 1;
-                return nInstanceCount;
+                return 1;
             }
             catch (Exception ex)
             {
@@ -134,8 +129,7 @@ namespace comvwinvprcom_
 
             try
             {
-                bool bServiceResult = true;
-                return bServiceResult;
+                return true;
             }
             catch (Exception ex)
             {
@@ -150,8 +144,7 @@ namespace comvwinvprcom_
 
             try
             {
-                bool bServiceResult = true;
-                return bServiceResult;
+                return true;
             }
             catch (Exception ex)
             {
@@ -166,8 +159,7 @@ namespace comvwinvprcom_
 
             try
             {
-                bool bServiceResult = true;
-                return bServiceResult;
+                return true;
             }
             catch (Exception ex)
             {
@@ -218,8 +210,7 @@ namespace comvwinvprcom_
         {
             try
             {
-                string sDisplayURL = "";
-                return sDisplayURL;
+                return "";
             }
             catch (Exception ex)
             {
@@ -254,8 +245,7 @@ namespace comvwinvprcom_
             {
                 // The boxed value is true, so a caller that casts the result to bool gets true,
                 // while a cast to string fails.
-                object sContextValue = true;
-                return sContextValue;
+                return true;
             }
             catch (Exception ex)
             {
@@ -274,8 +264,7 @@ namespace comvwinvprcom_
 
             try
             {
-                bool bServiceResult = true;
-                return (bServiceResult);
+                return true;
 
             }
             catch (Exception ex)
@@ -288,8 +277,7 @@ namespace comvwinvprcom_
         {
             try
             {
-                bool bServiceResult = true;
-                return (bServiceResult);
+                return true;
 
             }
             catch (Exception ex)
@@ -304,8 +292,7 @@ namespace comvwinvprcom_
         {
             try
             {
-                bool bServiceResult = true;
-                return (bServiceResult);
+                return true;
 
             }
             catch (Exception ex)
@@ -319,8 +306,7 @@ namespace comvwinvprcom_
         {
             try
             {
-                bool bServiceResult = true;
-                return (bServiceResult);
+                return true;
 
             }
             catch (Exception ex)
@@ -473,8 +459,7 @@ namespace comvwinvprcom_
         {
             try
             {
-                IControl ICtrl = null;
-                return ICtrl;
+                return null;
             }
             catch (Exception ex)
             {
@@ -487,8 +472,7 @@ namespace comvwinvprcom_
         {
             try
             {
-                IControl ICtrl = null;
-                return ICtrl;
+                return null;
             }
             catch (Exception ex)
             {
@@ -501,8 +485,7 @@ namespace comvwinvprcom_
         {
             try
             {
-                IControl ICtrl = null;
-                return ICtrl;
+                return null;
             }
             catch (Exception ex)
             {
@@ -515,8 +498,7 @@ namespace comvwinvprcom_
         {
             try
             {
-                string sValue = "";
-                return sValue;
+                return "";
             }
             catch (Exception ex)
             {
@@ -530,8 +512,7 @@ namespace comvwinvprcom_
         {
             try
             {
-                string sValue = "";
-                return sValue;
+                return "";
             }
             catch (Exception ex)
             {
@@ -545,8 +526,7 @@ namespace comvwinvprcom_
         {
             try
             {
-                string sValue = "";
-                return sValue;
+                return "";
             }
             catch (Exception ex)
             {
@@ -563,8 +543,7 @@ namespace comvwinvprcom_
         {
             try
             {
-                long nInstanceCount = 1;
-                return nInstanceCount;
+                return 1;
             }
             catch (Exception ex)
             {
@@ -578,8 +557,7 @@ namespace comvwinvprcom_
         {
             try
             {
-                long nInstanceCount = 1;
-                return nInstanceCount;
+                return 1;
             }
             catch (Exception ex)
             {
@@ -593,8 +571,7 @@ namespace comvwinvprcom_
         {
             try
             {
-                long nInstanceCount = 1;
-                return nInstanceCount;
+                return 1;
             }
             catch (Exception ex)
             {
@@ -647,8 +624,7 @@ namespace comvwinvprcom_
         {
             try
             {
-                IGlobalVariable IGVariable = null;
-                return IGVariable;
+                return null;
             }
             catch (Exception ex)
             {
@@ -669,8 +645,7 @@ namespace comvwinvprcom_
             sTargetURL = "";
             try
             {
-                bool bServiceResult = true;
-                return bServiceResult;
+                return true;
             }
             catch (Exception ex)
             {
@@ -684,8 +659,7 @@ namespace comvwinvprcom_
             sTargetURL = "";
             try
             {
-                bool bServiceResult = true;
-                return bServiceResult;
+                return true;
             }
             catch (Exception ex)
             {
@@ -700,8 +674,7 @@ namespace comvwinvprcom_
             sTargetURL = "";
             try
             {
-                bool bServiceResult = true;
-                return bServiceResult;
+                return true;
             }
             catch (Exception ex)
             {
@@ -756,8 +729,7 @@ namespace comvwinvprcom_
             sTargetURL = "";
             try
             {
-                bool bServiceResult = true;
-                return bServiceResult;
+                return true;
             }
             catch (Exception exx)
             {
@@ -823,8 +795,7 @@ namespace comvwinvprcom_
 
             try
             {
-                bool bServiceResult = true;
-                return bServiceResult;
+                return true;
             }
             catch (Exception ex)
             {
@@ -839,8 +810,7 @@ namespace comvwinvprcom_
 
             try
             {
-                bool bServiceResult = true;
-                return bServiceResult;
+                return true;
             }
             catch (Exception ex)
             {
@@ -855,8 +825,7 @@ namespace comvwinvprcom_
 
             try
             {
-                bool bServiceResult = true;
-                return bServiceResult;
+                return true;
             }
             catch (Exception exx)
             {
@@ -871,8 +840,7 @@ namespace comvwinvprcom_
 
             try
             {
-                bool bServiceResult = true;
-                return bServiceResult;
+                return true;
             }
             catch (Exception ex)
             {
@@ -887,8 +855,7 @@ namespace comvwinvprcom_
 
             try
             {
-                bool bServiceResult = true;
-                return bServiceResult;
+                return true;
             }
             catch (Exception ex)
             {
@@ -903,8 +870,7 @@ namespace comvwinvprcom_
 
             try
             {
-                bool bServiceResult = true;
-                return bServiceResult;
+                return true;
             }
             catch (Exception ex)
             {
@@ -919,8 +885,7 @@ namespace comvwinvprcom_
 
             try
             {
-                bool bServiceResult = true;
-                return bServiceResult;
+                return true;
             }
             catch (Exception exx)
             {
@@ -935,8 +900,7 @@ namespace comvwinvprcom_
 
             try
             {
-                bool bServiceResult = true;
-                return bServiceResult;
+                return true;
             }
             catch (Exception ex)
             {
@@ -951,8 +915,7 @@ namespace comvwinvprcom_
 
             try
             {
-                bool bServiceResult = true;
-                return bServiceResult;
+                return true;
             }
             catch (Exception ex)
             {
@@ -967,8 +930,7 @@ namespace comvwinvprcom_
 
             try
             {
-                bool bServiceResult = true;
-                return bServiceResult;
+                return true;
             }
             catch (Exception ex)
             {
@@ -983,8 +945,7 @@ namespace comvwinvprcom_
 
             try
             {
-                bool bServiceResult = true;
-                return bServiceResult;
+                return true;
             }
             catch (Exception exx)
             {
@@ -1002,8 +963,7 @@ namespace comvwinvprcom_
 
             try
             {
-                object sContextValue = null;
-                return sContextValue;
+                return null;
             }
             catch (Exception ex)
             {
@@ -1018,8 +978,7 @@ namespace comvwinvprcom_
 
             try
             {
-                object sContextValue = null;
-                return sContextValue;
+                return null;
             }
             catch (Exception ex)
             {
@@ -1034,8 +993,7 @@ namespace comvwinvprcom_
 
             try
             {
-                object sContextValue = null;
-                return sContextValue;
+                return null;
             }
             catch (Exception exx)
             {
@@ -1176,8 +1134,7 @@ namespace comvwinvprcom_
 
             try
             {
-                string sDisplayURL = "";
-                return sDisplayURL;
+                return "";
             }
             catch (Exception ex)
             {
@@ -1192,8 +1149,7 @@ namespace comvwinvprcom_
 
             try
             {
-                string sDisplayURL = "";
-                return sDisplayURL;
+                return "";
             }
             catch (Exception ex)
             {
@@ -1208,8 +1164,7 @@ namespace comvwinvprcom_
 
             try
             {
-                string sDisplayURL = "";
-                return sDisplayURL;
+                return "";
             }
             catch (Exception exx)
             {
@@ -1227,8 +1182,7 @@ namespace comvwinvprcom_
 
             try
             {
-                bool bServiceResult = true;
-                return (bServiceResult);
+                return true;
             }
             catch (Exception ex)
             {
@@ -1243,8 +1197,7 @@ namespace comvwinvprcom_
 
             try
             {
-                bool bServiceResult = true;
-                return (bServiceResult);
+                return true;
             }
             catch (Exception ex)
             {
@@ -1262,8 +1215,7 @@ namespace comvwinvprcom_
 
             try
             {
-                bool bServiceResult = true;
-                return (bServiceResult);
+                return true;
             }
             catch (Exception exx)
             {

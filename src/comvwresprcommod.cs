@@ -1035,16 +1035,14 @@ public class comvwresprcommod: IILBO, IContext, IIlboCallOut
     }
 
     /// <summary>
-    /// retValue starts as null, so added code must set it before the return for a lookup to produce
-    /// anything.
+    /// This returns null, so a lookup produces nothing until code is added before the return.
     /// </summary>
     public object GetContextValue_Start(ref string sContextName, ref System.Collections.Hashtable htContextItems)
     {
-        object retValue = null;
         try
         {
             //do not modify this code, code can be added after "try{" and before 
-            return retValue;
+            return null;
         }
         catch (Exception e)
         {
@@ -1055,11 +1053,10 @@ public class comvwresprcommod: IILBO, IContext, IIlboCallOut
 
     public object GetContextValue_End(ref string sContextName, ref System.Collections.Hashtable htContextItems)
     {
-        object retValue = null;
         try
         {
             //do not modify this code, code can be added after "try{" and before 
-            return retValue;
+            return null;
         }
         catch (Exception e)
         {
@@ -1070,11 +1067,10 @@ public class comvwresprcommod: IILBO, IContext, IIlboCallOut
 
     public object GetContextValue_ErrHdlr(ref string sContextName, ref System.Collections.Hashtable htContextItems, ref System.Exception ex)
     {
-        object retValue = null;
         try
         {
             //do not modify this code, code can be added after "try{" and before 
-            return retValue;
+            return null;
         }
         catch (Exception e)
         {
@@ -1211,16 +1207,14 @@ public class comvwresprcommod: IILBO, IContext, IIlboCallOut
     }
 
     /// <summary>
-    /// sURL starts empty, and that is what the caller gets unless added code assigns it before the
-    /// return.
+    /// An empty URL is what the caller gets unless code is added before the return.
     /// </summary>
     public String GetDisplayURL_Start(ref String sTabName)
     {
-        String sURL = "";
         try
         {
             //do not modify this code, code can be added after "try{" and before 
-            return sURL;
+            return "";
         }
         catch (Exception e)
         {
@@ -1231,11 +1225,10 @@ public class comvwresprcommod: IILBO, IContext, IIlboCallOut
 
     public String GetDisplayURL_End(ref String sTabName)
     {
-        String sURL = "";
         try
         {
             //do not modify this code, code can be added after "try{" and before 
-            return sURL;
+            return "";
         }
         catch (Exception e)
         {
@@ -1246,11 +1239,10 @@ public class comvwresprcommod: IILBO, IContext, IIlboCallOut
 
     public String GetDisplayURL_ErrHdlr(ref String sTabName, ref System.Exception ex)
     {
-        String sURL = "";
         try
 		    {
             //do not modify this code, code can be added after "try{" and before 
-            return sURL;
+            return "";
         }
         catch(Exception e)
 		    {
