@@ -4,7 +4,6 @@ using System.Xml;
 using System.Web;
 using Norvano.VW.RT.Web.Controls;
 using Norvano.VW.RT.Web.Core;
-using noNamespace = Norvano.VW.RT.Web.Core;
 
 namespace comvwinvprcom_ {
 
@@ -1188,8 +1187,8 @@ namespace comvwinvprcom_ {
                 // The session manager is read from the session under the key "SessionManager". If
                 // there is no HttpContext or session, or the key is missing, the next lines throw
                 // and the empty catch below drops the message without a trace.
-                noNamespace.ISessionManager oSessionManager = (noNamespace.ISessionManager)System.Web.HttpContext.Current.Session["SessionManager"];
-                noNamespace.IMessage IMsg = oSessionManager.GetMessageObject();
+                ISessionManager oSessionManager = (ISessionManager)System.Web.HttpContext.Current.Session["SessionManager"];
+                IMessage IMsg = oSessionManager.GetMessageObject();
 
                 // The arguments go in this order: error code, message text, method label, an empty
                 // fourth field, and the fixed value "5". The opening summary says the message is
