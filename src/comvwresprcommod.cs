@@ -1315,14 +1315,14 @@ public class comvwresprcommod: IILBO, IContext, IIlboCallOut
         try
 		{
             //do not modify this code
-            ISessionManager isM = (ISessionManager)HttpContext.Current.Session["SessionManager"];
+            ISessionManager ISManager = (ISessionManager)HttpContext.Current.Session["SessionManager"];
             // This throws if there is no HTTP context, no session, or no "SessionManager" entry,
             // or if the entry is not an ISessionManager. The catch below absorbs that, so the
             // message is silently lost rather than breaking the request.
-            IMessage imsgKeyID = isM.GetMessageObject();
+            IMessage IMsg = ISManager.GetMessageObject();
             // The error number, the message text and the method label go into the session message
             // list. The last argument is a fixed literal for every report from this class.
-            imsgKeyID.AddMessage(sErrNumber, sErrMessage, sMethod, string.Empty, "5");
+            IMsg.AddMessage(sErrNumber, sErrMessage, sMethod, string.Empty, "5");
 		}
 		catch (System.Exception)
 		{
