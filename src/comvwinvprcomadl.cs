@@ -88,7 +88,7 @@ namespace comvwinvprcom_
         {
             // Assigned ahead of the try so the out parameter is definitely set even if the try
             // body throws.
-            sTargetURL = ("");
+            sTargetURL = "";
             try
             {
                 // Returning true lets the task go on; the empty sTargetURL leaves the navigation
@@ -604,7 +604,7 @@ namespace comvwinvprcom_
         {
             // The out parameter is set before the try because C# requires it to be assigned on
             // every path, including the catch that returns false.
-            sTargetURL = ("");
+            sTargetURL = "";
             try
             {
                 return true;
@@ -624,7 +624,7 @@ namespace comvwinvprcom_
         public bool PerformTask_After_Context(string sControlID, string sEventName, string sEventDetails, out string sTargetURL, ref Hashtable htContextItems, ref VWCore.IContext ISMContext, ref VWCore.ISessionManager ISManager,
                                                 ref VWCore.IMessage IMsg, ref VWCore.IScreenObjectLauncher IHandler, ref VWCore.IDataBroker IDBroker)
         {
-            sTargetURL = ("");
+            sTargetURL = "";
             try
             {
                 return true;
@@ -640,7 +640,7 @@ namespace comvwinvprcom_
         public bool PerformTask_Before_ExecuteService(string sControlID, string sEventName, string sEventDetails, out string sTargetURL, ref Hashtable htContextItems, ref VWCore.IContext ISMContext, ref VWCore.ISessionManager ISManager,
                                                 ref VWCore.IMessage IMsg, ref VWCore.IScreenObjectLauncher IHandler, ref VWCore.IDataBroker IDBroker)
         {
-            sTargetURL = ("");
+            sTargetURL = "";
             try
             {
                 return true;
@@ -660,7 +660,7 @@ namespace comvwinvprcom_
         public bool PerformTask_After_ExecuteService(string sControlID, string sEventName, string sEventDetails, out string sTargetURL, ref Hashtable htContextItems, ref VWCore.IContext ISMContext, ref VWCore.ISessionManager ISManager,
                                                 ref VWCore.IMessage IMsg, ref VWCore.IScreenObjectLauncher IHandler, ref VWCore.IDataBroker IDBroker, ref Boolean bServiceResult)
         {
-            sTargetURL = ("");
+            sTargetURL = "";
             try
             {
                 return true;
@@ -676,7 +676,7 @@ namespace comvwinvprcom_
         public bool PerformTask_End(string sControlID, string sEventName, string sEventDetails, out string sTargetURL, ref Hashtable htContextItems, ref VWCore.IContext ISMContext, ref VWCore.ISessionManager ISManager,
                                                 ref VWCore.IMessage IMsg, ref VWCore.IScreenObjectLauncher IHandler, ref VWCore.IDataBroker IDBroker, ref Boolean bServiceResult)
         {
-            sTargetURL = ("");
+            sTargetURL = "";
             try
             {
                 return true;
@@ -695,7 +695,7 @@ namespace comvwinvprcom_
         /// </summary>
         public bool PerformTask_ErrHdlr(string sControlID, string sEventName, string sEventDetails, out string sTargetURL, ref Hashtable htContextItems, ref Exception ex)
         {
-            sTargetURL = ("");
+            sTargetURL = "";
             try
             {
                 return true;

@@ -250,7 +250,7 @@ namespace comvwinvprcom_
             catch (Exception ex)
             {
                 this.FillMessageObject("ep_ui_prf : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", ex.Message);
-                throw (new Exception(ex.Message, ex)); ;
+                throw (new Exception(ex.Message, ex));
             }
         }
 
@@ -968,7 +968,7 @@ namespace comvwinvprcom_
             catch (Exception ex)
             {
                 this.FillMessageObject("comvwptinvprcommod : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", ex.Message);
-                throw (new Exception(ex.Message, ex)); ;
+                throw (new Exception(ex.Message, ex));
             }
 
         }
@@ -983,7 +983,7 @@ namespace comvwinvprcom_
             catch (Exception ex)
             {
                 this.FillMessageObject("comvwptinvprcommod : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", ex.Message);
-                throw (new Exception(ex.Message, ex)); ;
+                throw (new Exception(ex.Message, ex));
             }
 
         }
