@@ -1191,8 +1191,7 @@ namespace comvwinvprcom_ {
                 IMessage IMsg = oSessionManager.GetMessageObject();
 
                 // The arguments go in this order: error code, message text, method label, an empty
-                // fourth field, and the fixed value "5". The opening summary says the message is
-                // stored as critical, so keep this value the same for every call.
+                // fourth field, and the fixed value "5". Keep this value the same for every call.
                 IMsg.AddMessage(sErrNumber, sErrMessage, sMethod, string.Empty, "5");
             }
             catch (Exception)
